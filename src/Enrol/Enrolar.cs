@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 
-using NativeExcel;
 
 using Suprema;
 using AccesoTools;
