@@ -155,5 +155,82 @@ Create Table Informes (
   FechaInformeFacebook Timestamp);
 
 /* Empleados y datos biométricos (FBEmpleados) */
+Create Table Puestos (
+  ClavePuesto Integer Not Null Primary Key,
+  DescripcionPuesto Varchar(100));
+Insert Into Puestos Values (1, 'General');
+
+Create Table Sucursales (
+  ClaveSucursal Integer Not Null Primary Key,
+  DescripcionSucursal Varchar(100));
+Insert Into Sucursales Values (1, 'Matriz');
+
+Create Table Empleados (
+  ClaveEmpleado Integer Not Null Primary Key,
+  Nombre Varchar(100),
+  ApellidoPaterno Varchar(100),
+  ApellidoMaterno Varchar(100),
+  Referencia Varchar(50),
+  RFC Varchar(50),
+  CURP Varchar(50),
+  SeguroSocial Varchar(50),
+  FechaContrato Timestamp,
+  FechaNacimiento Timestamp,
+  ClaveDepartamento Integer Default 1,
+  ClavePuesto Integer Default 1,
+  ClaveSucursal Integer Default 1);
+
+Create Table Asistencia (
+  ClaveEmpleado Integer Not Null,
+  Fecha Timestamp Not Null,
+  Primary Key (ClaveEmpleado, Fecha));
+
+Create Table Incidencias (
+  ClaveEmpleado Integer Not Null,
+  Fecha Timestamp Not Null,
+  Descripcion Varchar(100));
+
+/* Usuario de la terminal (BS2User, nombre, perfil, tarjeta, PIN y huellas); ClaveEmpleado = ID */
+Create Table BS2User (
+  ClaveEmpleado Integer Not Null Primary Key,
+  NumCards Integer,
+  NumFingers Integer,
+  NumFaces Integer);
+
+Create Table BS2UserName (
+  ClaveEmpleado Integer Not Null Primary Key,
+  Nombre Varchar(192));
+
+Create Table BS2UserSetting (
+  ClaveEmpleado Integer Not Null Primary Key,
+  FechaInicio Timestamp,
+  FechaFin Timestamp,
+  StartTime BigInt,
+  EndTime BigInt,
+  FingerAuthMode SmallInt,
+  CardAuthMode SmallInt,
+  IDAuthMode SmallInt,
+  SecurityLevel SmallInt,
+  UserLevel Integer);
+
+Create Table BS2Card (
+  ClaveEmpleado Integer Not Null Primary Key,
+  Tipo SmallInt,
+  Tamano SmallInt,
+  Datos Blob Sub_Type 0);
+
+Create Table BS2PinCode (
+  ClaveEmpleado Integer Not Null Primary Key,
+  Pin Blob Sub_Type 0);
+
+/* Una huella por dedo (0 a 9) */
+Create Table BS2Fingerprint (
+  ClaveEmpleado Integer Not Null,
+  Dedo Integer Not Null,
+  Indice SmallInt,
+  Flag SmallInt,
+  Formato SmallInt,
+  Datos Blob Sub_Type 0,
+  Primary Key (ClaveEmpleado, Dedo));
 
 Commit;

@@ -233,7 +233,7 @@ namespace AccesoSuprema
                     Suprema.BS2Fingerprint userFinger;
                     userFinger = (Suprema.BS2Fingerprint)Marshal.PtrToStructure(fingers, typeFinger);
 
-                    if (!dbEmpleados.SaveBS2Fingerprint(iClaveEmpleado, ref userFinger, i, tmplFormat))
+                    if (!dbEmpleados.SaveBS2Fingerprint(iClaveEmpleado, ref userFinger, userFinger.index, tmplFormat))
                     {
                         MessageBox.Show("Error al guardar la Huella del Usuario en la DB");
                         return;
