@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
             Rejilla.Click += (s, e) => OnClick(e);
             Rejilla.DoubleClick += (s, e) => (vista as GridView)?.DobleClic(e);
             Rejilla.CurrentCellChanged += (s, e) => (vista as GridView)?.FocoDeRejilla();
-            Rejilla.Sorted += (s, e) => (vista as GridView)?.FocoDeRejilla();
+            Rejilla.Sorted += (s, e) => (vista as GridView)?.FocoDeRejilla(true);
             Rejilla.DataError += (s, e) => e.ThrowException = false;
             // las columnas byte[] muestran la imagen que guardan (o nada)
             Rejilla.CellFormatting += (s, e) =>
@@ -307,10 +307,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void DobleClic(EventArgs e) { DoubleClick?.Invoke(this, e); }
 
-        internal void FocoDeRejilla()
+        /// <summary>El renglón enfocado es el actual de la rejilla (tras ordenarla, otro DataRow: se avisa)</summary>
+        internal void FocoDeRejilla(bool avisar = false)
         {
             DataGridViewCell celda = GridControl.Rejilla.CurrentCell;
-            if (!quieto && celda != null) Enfoca(celda.RowIndex);
+            if (!quieto && celda != null) Enfoca(celda.RowIndex, avisar);
         }
 
         /// <summary>Muestra en la rejilla el DataSource del GridControl (o solo las columnas si no hay datos)</summary>
