@@ -244,7 +244,7 @@ namespace AccesoSuprema
             this.gcDescripcionPuesto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescripcionPuesto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcDescripcionPuesto.Caption = "Descripción Puesto";
-            this.gcDescripcionPuesto.FieldName = "IP";
+            this.gcDescripcionPuesto.FieldName = "DESCRIPCIONPUESTO";
             this.gcDescripcionPuesto.Name = "gcDescripcionPuesto";
             this.gcDescripcionPuesto.Visible = true;
             this.gcDescripcionPuesto.VisibleIndex = 6;
