@@ -37,7 +37,7 @@ namespace AccesoSuprema
             this.txtClaveEmpleado.Name = "txtClaveEmpleado";
             this.txtClaveEmpleado.Size = new System.Drawing.Size(100, 20);
             this.txtClaveEmpleado.TabIndex = 1;
-            this.txtClaveEmpleado.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtClaveEmpleado_KeyUp);
+            this.txtClaveEmpleado.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtClaveEmpleado_KeyDown);
             // 
             // btnAceptar
             // 

@@ -24,7 +24,7 @@ namespace AccesoSuprema
             this.Close();
         }
 
-        private void txtClaveEmpleado_KeyUp(object sender, KeyEventArgs e)
+        private void txtClaveEmpleado_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 btnAceptar_Click(sender, e);

@@ -1189,6 +1189,7 @@ namespace AccesoSuprema
             // 
             // cbModoID
             // 
+            this.cbModoID.EditValue = "Según la terminal";
             this.cbModoID.Location = new System.Drawing.Point(10, 32);
             this.cbModoID.Name = "cbModoID";
             this.cbModoID.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1215,6 +1216,7 @@ namespace AccesoSuprema
             // 
             // cbModoTarjeta
             // 
+            this.cbModoTarjeta.EditValue = "Según la terminal";
             this.cbModoTarjeta.Location = new System.Drawing.Point(10, 32);
             this.cbModoTarjeta.Name = "cbModoTarjeta";
             this.cbModoTarjeta.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1242,6 +1244,7 @@ namespace AccesoSuprema
             // 
             // cbModoHuella
             // 
+            this.cbModoHuella.EditValue = "Según la terminal";
             this.cbModoHuella.Location = new System.Drawing.Point(10, 32);
             this.cbModoHuella.Name = "cbModoHuella";
             this.cbModoHuella.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

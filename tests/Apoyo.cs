@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AccesoTools;
+using FirebirdSql.Data.FirebirdClient;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AccesoSuprema.Pruebas
+{
+    /// <summary>
+    /// Entorno de las pruebas: terminales propias del sustituto y base de datos sin datos de pruebas anteriores
+    /// </summary>
+    public class Entorno
+    {
+        public Entorno()
+        {
+            Environment.SetEnvironmentVariable("SUPREMA_TERMINALES", Tools.Directorio() + "/TerminalesPruebas.xml");
+            foreach (string tabla in new[] { "Terminales", "Checadas", "Procesos", "Empleados", "UsuariosTerminal",
+                "BS2User", "BS2UserName", "BS2UserSetting", "BS2Card", "BS2PinCode", "BS2Fingerprint" })
+                Apoyo.Sql("Delete From " + tabla);
+        }
+    }
+
+    [CollectionDefinition("Acceso")]
+    public class ColeccionAcceso : ICollectionFixture<Entorno> { }
+
+    static class Apoyo
+    {
+        const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>
+        /// Ejecuta la acción contestando cada cuadro de mensaje con la respuesta dada, y cada diálogo
+        /// de archivo con el archivo dado; devuelve los textos de los mensajes mostrados
+        /// </summary>
+        public static List<string> Contestar(Action accion, DialogResult respuesta = DialogResult.Yes,
+            string archivo = null, Action<Form> otraForma = null)
+        {
+            var textos = new List<string>();
+            var reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    string tipo = f.GetType().Name;
+                    if (tipo == "MessageBoxForm")
+                    {
+                        textos.Add((string)f.GetType().GetField("msgbox_text", Todo).GetValue(f));
+                        f.DialogResult = respuesta;
+                    }
+                    else if (tipo == "DialogForm" && archivo != null)
+                    {
+                        object dlg = f.GetType().GetField("owner", Todo).GetValue(f);
+                        Campo<ComboBox>(dlg, "fileNameComboBox").Text = archivo;
+                        Campo<Button>(dlg, "openSaveButton").PerformClick();
+                    }
+                    else if (f.Modal && otraForma != null && tipo != "DialogForm")
+                        otraForma(f);
+                }
+            };
+            reloj.Start();
+            try { accion(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+            return textos;
+        }
+
+        public static T Campo<T>(object o, string nombre)
+        {
+            Type t = o.GetType();
+            while (t.GetField(nombre, Todo) == null)
+                t = t.BaseType;
+            return (T)t.GetField(nombre, Todo).GetValue(o);
+        }
+
+        /// <summary>Ejecuta el manejador de evento privado de la forma, como lo haría el control</summary>
+        public static void Evento(object forma, string metodo, EventArgs e = null, object sender = null)
+        {
+            forma.GetType().GetMethod(metodo, Todo).Invoke(forma, new[] { sender, e ?? EventArgs.Empty });
+        }
+
+        public static DataTable Sql(string sql)
+        {
+            INIFile ini = new INIFile(Tools.Directorio() + "/Acceso.ini");
+            var cs = new FbConnectionStringBuilder
+            {
+                DataSource = ini.Read("FireBird", "Server"), Database = ini.Read("FireBird", "DataBase"),
+                UserID = ini.Read("FireBird", "UserName"), Password = Tools.SP(ini.Read("FireBird", "SP")),
+                Port = Tools.StrToInt(ini.Read("FireBird", "Port"))
+            };
+            using (var conn = new FbConnection(cs.ToString()))
+            {
+                var dt = new DataTable();
+                new FbDataAdapter(sql, conn).Fill(dt);
+                return dt;
+            }
+        }
+    }
+}
