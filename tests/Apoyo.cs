@@ -83,6 +83,24 @@ namespace AccesoSuprema.Pruebas
             forma.GetType().GetMethod(metodo, Todo).Invoke(forma, new[] { sender, e ?? EventArgs.Empty });
         }
 
+        /// <summary>Agrega la terminal al catálogo si no está (como Terminales al integrarla)</summary>
+        public static void Catalogo(string ip, string serial)
+        {
+            FBTerminales db = new FBTerminales();
+            db.Conectar();
+            db.Update("Terminal " + serial, serial, "BioStation 2", ip, 51211, out bool existe);
+        }
+
+        /// <summary>En un diálogo de selección, enfoca el renglón cuyo campo tiene el valor y le da doble clic</summary>
+        public static void ElegirRenglon(Form f, string vista, string campo, object valor)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView gv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, vista);
+            for (int i = 0; i < gv.RowCount; i++)
+                if (gv.GetDataRow(i)[campo].ToString() == valor.ToString())
+                    gv.FocusedRowHandle = i;
+            Evento(f, vista + "_DoubleClick");
+        }
+
         public static DataTable Sql(string sql)
         {
             INIFile ini = new INIFile(Tools.Directorio() + "/Acceso.ini");
