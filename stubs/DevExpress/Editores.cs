@@ -239,6 +239,14 @@ namespace DevExpress.XtraEditors
             get => modo;
             set { modo = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
         }
+
+        // Como DevExpress, muestra el texto aunque no quepa completo en la altura (Mono no lo dibuja)
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize || Font.Height <= ClientSize.Height) { base.OnPaint(e); return; }
+            TextFormatFlags h = TextAlign == ContentAlignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextAlign == ContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.Left;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, h | TextFormatFlags.VerticalCenter);
+        }
     }
 
     public class SimpleButton : Button
