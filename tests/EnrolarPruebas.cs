@@ -76,6 +76,26 @@ namespace AccesoSuprema.Pruebas
                 Assert.NotNull(Apoyo.Campo<PictureEdit>(f, "imgFoto1").Image);
                 Assert.Equal(1, Apoyo.Sql("Select FotoActiva From UsuariosTerminal Where ID = " + clave).Rows[0][0]);
             }
+
+            using (Enrolar f = Abrir())
+            {
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnSeleccionarEmpleados_Click"), otraForma: s =>
+                {
+                    Apoyo.Campo<TextEdit>(s, "txtNombre").Text = "juana pé";
+                    Apoyo.Evento(s, "btnNuevo_Click");
+                    Apoyo.ElegirRenglon(s, "gvEmpleados", "CLAVEEMPLEADO", clave);
+                });
+                Assert.Equal("Juana Pérez", Apoyo.Campo<LabelControl>(f, "lblNombre").Text);
+                Assert.Equal("PEJU800101", Apoyo.Campo<TextEdit>(f, "txtRFC").Text);
+
+                Apoyo.Evento(f, "btnNuevo_Click");
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnFiltrarPorEmpleado_Click"), otraForma: s =>
+                {
+                    Apoyo.Campo<TextEdit>(s, "txtClaveEmpleado").Text = clave.ToString();
+                    Apoyo.Evento(s, "btnAceptar_Click");
+                });
+                Assert.Equal("Prueba Enrolar", Apoyo.Campo<TextEdit>(f, "txtName").Text);
+            }
         }
 
         [Fact]
@@ -116,6 +136,27 @@ namespace AccesoSuprema.Pruebas
                 Assert.Equal("¡El registro ha sido suprimido!", Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimir_Click")).Last());
                 foreach (string tabla in Tablas)
                     Assert.Equal(0L, Apoyo.Sql("Select Count(*) From " + tabla + " Where " + (tabla == "Checadas" || tabla == "UsuariosTerminal" ? "ID" : "ClaveEmpleado") + " = " + clave).Rows[0][0]);
+            }
+        }
+
+        [Fact]
+        public void SuprimeLaTarjetaElPinYLaHuellaDelEmpleado()
+        {
+            using (Enrolar f = Abrir())
+            {
+                int clave = NuevoEmpleado(f);
+                string donde = " Where ClaveEmpleado = " + clave;
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimeCard_Click"));
+                Assert.Equal(0L, Apoyo.Sql("Select Count(*) From BS2Card" + donde).Rows[0][0]);
+                Apoyo.Evento(f, "btnSuprimePIN_Click");
+                Assert.False(Apoyo.Campo<PictureEdit>(f, "imgPIN").Visible);
+                Assert.Equal(0L, Apoyo.Sql("Select Count(*) From BS2PinCode" + donde).Rows[0][0]);
+                Apoyo.Campo<ComboBoxEdit>(f, "cbDedo").SelectedIndex = 1;
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimirHuella_Click"));
+                Assert.Equal(0L, Apoyo.Sql("Select Count(*) From BS2Fingerprint" + donde).Rows[0][0]);
+                Assert.NotEqual(Color.Gray, Apoyo.Campo<ShapeControl.ShapeControl>(f, "shape1").BackColor);
+                Assert.Equal(new[] { "No hay registro de huella para este dedo" }, Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimirHuella_Click")));
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimir_Click"));
             }
         }
 
