@@ -75,6 +75,8 @@ namespace AccesoSuprema.Pruebas
                 Assert.True(Apoyo.Campo<PictureEdit>(f, "imgPIN").Visible);
                 Assert.NotNull(Apoyo.Campo<PictureEdit>(f, "imgFoto1").Image);
                 Assert.Equal(1, Apoyo.Sql("Select FotoActiva From UsuariosTerminal Where ID = " + clave).Rows[0][0]);
+                Apoyo.Campo<ComboBoxEdit>(f, "cbUserLevel").SelectedIndex = 1;
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnGuardar_Click"));
             }
 
             using (Enrolar f = Abrir())
@@ -95,6 +97,9 @@ namespace AccesoSuprema.Pruebas
                     Apoyo.Evento(s, "btnAceptar_Click");
                 });
                 Assert.Equal("Prueba Enrolar", Apoyo.Campo<TextEdit>(f, "txtName").Text);
+                Assert.Equal("Administrador", Apoyo.Campo<ComboBoxEdit>(f, "cbUserLevel").Text);
+                Apoyo.Contestar(() => Apoyo.Evento(f, "btnGuardar_Click"));
+                Assert.Equal(1, Apoyo.Sql("Select UserLevel From BS2UserSetting Where ClaveEmpleado = " + clave).Rows[0][0]);
             }
         }
 

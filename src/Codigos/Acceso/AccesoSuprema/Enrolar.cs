@@ -257,6 +257,7 @@ namespace AccesoSuprema
             if (SL == 3) cbSecurityLevel.SelectedIndex = 3;
             if (SL == 4) cbSecurityLevel.SelectedIndex = 4;
             if (SL == 5) cbSecurityLevel.SelectedIndex = 5;
+            cbUserLevel.SelectedIndex = UserLevel;
 
             txtName.Text = Nombre;
 
