@@ -148,11 +148,6 @@ namespace AccesoSuprema
             // 6. Print device information
             PrintDeviceInfo(deviceInfo);
 
-            cbOnDeviceFound = null;
-            cbOnDeviceAccepted = null;
-            cbOnDeviceConnected = null;
-            cbOnDeviceDisconnected = null;
-
             // 7.Disconnect Device
             errorCode = (BS2ErrorCode)API.BS2_DisconnectDevice(sdkContext, deviceID);
 
@@ -168,6 +163,11 @@ namespace AccesoSuprema
                 sdkContext = IntPtr.Zero;
 
             }
+
+            cbOnDeviceFound = null;
+            cbOnDeviceAccepted = null;
+            cbOnDeviceConnected = null;
+            cbOnDeviceDisconnected = null;
         }
 
         private bool ConnectToDevice(ref UInt32 deviceID, ref IntPtr sdkContext)

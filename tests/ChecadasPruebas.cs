@@ -73,7 +73,29 @@ namespace AccesoSuprema.Pruebas
                 File.Delete(archivo);
                 Apoyo.Contestar(() => Apoyo.Evento(f, "btnExportaHTML_Click"), archivo: archivo);
                 Assert.Contains("Salida", File.ReadAllText(archivo));
+
+                Apoyo.Campo<DateEdit>(f, "dtFechaINI").DateTime = Apoyo.Campo<DateEdit>(f, "dtFechaFIN").DateTime = new DateTime(2026, 2, 10);
+                Apoyo.Evento(f, "btnRefresh_Click");
+                Assert.Empty(((DataTable)Apoyo.Campo<GridControl>(f, "gcChecadas").DataSource).Rows);
             }
+        }
+
+        [Fact]
+        public void LasConsultasPorProgramaYPorProcesoTraenElTipoDeProcesoDelPrograma()
+        {
+            FBProgramas programas = new FBProgramas();
+            programas.Conectar();
+            int programa = programas.maxID_Programa();
+            programas.InsertPrograma(programa, TipoProceso.Registros, 1, new DateTime(2026, 1, 1, 7, 0, 0));
+            int total = programas.ConsultarProgramas().Rows.Count;
+            Assert.Equal(total, programas.ConsultarProgramas().Rows.Count);
+
+            FBChecadas db = new FBChecadas();
+            db.Conectar();
+            db.Insert(101, new DateTime(2026, 2, 5, 8, 0, 0), 1, 1, 0, 1, "700000021", "BioStation 2", "127.0.0.21", programa, 0, 77);
+            foreach (DataTable dt in new[] { db.Consultar(programa), db.ConsultarProceso(77) })
+                Assert.Equal("Lectura de registros", dt.Rows.Cast<DataRow>().Single()["Descripción Tipo Proceso"]);
+            programas.DeletePrograma(programa);
         }
 
         [Fact]

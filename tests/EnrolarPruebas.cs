@@ -75,8 +75,16 @@ namespace AccesoSuprema.Pruebas
                 Assert.True(Apoyo.Campo<PictureEdit>(f, "imgPIN").Visible);
                 Assert.NotNull(Apoyo.Campo<PictureEdit>(f, "imgFoto1").Image);
                 Assert.Equal(1, Apoyo.Sql("Select FotoActiva From UsuariosTerminal Where ID = " + clave).Rows[0][0]);
+                Apoyo.Evento(f, "btnSuprimeFoto1_Click");
+                Assert.Equal(DBNull.Value, Apoyo.Sql("Select Foto1 From UsuariosTerminal Where ID = " + clave).Rows[0][0]);
                 Apoyo.Campo<ComboBoxEdit>(f, "cbUserLevel").SelectedIndex = 1;
-                Apoyo.Contestar(() => Apoyo.Evento(f, "btnGuardar_Click"));
+                Apoyo.Campo<DateEdit>(f, "dtStartDate").DateTime = new DateTime(2026, 1, 1);
+                Environment.SetEnvironmentVariable("TZ", "America/Mexico_City");
+                TimeZoneInfo.ClearCachedData();
+                try { Apoyo.Contestar(() => Apoyo.Evento(f, "btnGuardar_Click")); }
+                finally { Environment.SetEnvironmentVariable("TZ", null); TimeZoneInfo.ClearCachedData(); }
+                // 2026-01-01 00:00 en la Ciudad de México (UTC-6), en segundos desde 1970 UTC
+                Assert.Equal(1767247200L, Convert.ToInt64(Apoyo.Sql("Select StartTime From BS2UserSetting Where ClaveEmpleado = " + clave).Rows[0][0]));
             }
 
             using (Enrolar f = Abrir())

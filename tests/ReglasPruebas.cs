@@ -31,6 +31,9 @@ namespace AccesoSuprema.Pruebas
             Assert.True(existe);
             Assert.Equal(new object[] { "C", "M2", "127.0.0.33", 2 }, Apoyo.Sql("Select Descripcion, Modelo, IP, Port From Terminales Where Estacion = 3").Rows[0].ItemArray);
             Assert.Equal(4L, Apoyo.Sql("Select Count(*) From Terminales").Rows[0][0]);
+            Assert.False(db.traeSolicitar(9));
+            db.UpdateSolicitar(3, true);
+            Assert.True(db.traeSolicitar(3));
         }
 
         [Fact]

@@ -412,6 +412,7 @@ namespace AccesoSuprema
             catch(Exception exc)
             {
                 AccesoTools.Bitacora.Add(string.Format("Error: {0}", exc.ToString()) + Environment.NewLine, false);
+                throw;
             }
         }
 

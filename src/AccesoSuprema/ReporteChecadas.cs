@@ -38,9 +38,9 @@ namespace AccesoSuprema {
             DateTime dtFIN_ = new DateTime(FechaFIN.Year, FechaFIN.Month, FechaFIN.Day, 23, 59, 59);
 
             System.Data.DataTable dtInfo = dbChecadas.Consultar(dtINI_, dtFIN_);
+            gcChecadas.DataSource = dtInfo;
             if (dtInfo.Rows.Count > 0)
             {
-                gcChecadas.DataSource = dtInfo;
 
                 gvChecadas.Columns["Fecha"].ColumnEdit = repositoryItemDateEdit;
                 gvChecadas.Columns["Inicio Proceso"].ColumnEdit = repositoryItemDateEdit;

@@ -780,7 +780,7 @@ namespace AccesoTools
                 cmdTemp.Prepare();
                 cmdTemp.Parameters.Add("@Estacion", DbType.Int32);
                 cmdTemp.Parameters["@Estacion"].Value = Estacion;
-                if (int.Parse(cmdTemp.ExecuteScalar().ToString()) == 1) { return true; } else { return false; }
+                if (Tools.StrToInt(Convert.ToString(cmdTemp.ExecuteScalar())) == 1) { return true; } else { return false; }
             }
             catch (FbException ex)
             {

@@ -374,7 +374,7 @@ namespace AccesoTools
                 query += "P.TipoProceso as \"Tipo Proceso\", ";
                 query += "TP.DescripcionTipoProceso as \"Descripción Tipo Proceso\" ";
                 query += "From Checadas C ";
-                query += "Left Join Programas P ON (C.ID_Proceso = P.ID_Proceso) ";
+                query += "Left Join Programas P ON (C.ID_Programa = P.ID_Programa) ";
                 query += "Left Join TipoProceso TP ON (P.TipoProceso = TP.TipoProceso) ";
                 query += "Left Join UsuariosTerminal U ON (C.ID = U.ID) ";
                 query += "Left Join TipoChecada TC ON (C.TipoChecada = TC.TipoChecada) ";
@@ -417,7 +417,7 @@ namespace AccesoTools
                 query += "P.TipoProceso as \"Tipo Proceso\", ";
                 query += "TP.DescripcionTipoProceso as \"Descripción Tipo Proceso\" ";
                 query += "From Checadas C ";
-                query += "Left Join Programas P ON (C.ID_Proceso = P.ID_Proceso) ";
+                query += "Left Join Programas P ON (C.ID_Programa = P.ID_Programa) ";
                 query += "Left Join TipoProceso TP ON (P.TipoProceso = TP.TipoProceso) ";
                 query += "Left Join UsuariosTerminal U ON (C.ID = U.ID) ";
                 query += "Left Join TipoChecada TC ON (C.TipoChecada = TC.TipoChecada) ";

@@ -135,6 +135,7 @@ namespace AccesoTools
                     conn.Open();
                 }
                 daProgramas = new FbDataAdapter(sql, conn);
+                dtProgramas.Clear();
                 daProgramas.Fill(dtProgramas);
                 conn.Close();
             }

@@ -491,6 +491,7 @@ namespace AccesoSuprema
         {
             imgFoto1.Image = imgFotoFondo.Image;
             imgFotoActiva.Image = imgFotoFondo.Image;
+            dbEmpleados.guardaFoto(Tools.StrToIntDef(txtClaveEmpleado.Text, -1), 1, false, null);
         }
 
 
@@ -498,6 +499,7 @@ namespace AccesoSuprema
         {
             imgFoto2.Image = imgFotoFondo.Image;
             imgFotoActiva.Image = imgFotoFondo.Image;
+            dbEmpleados.guardaFoto(Tools.StrToIntDef(txtClaveEmpleado.Text, -1), 2, false, null);
         }
 
 
@@ -505,6 +507,7 @@ namespace AccesoSuprema
         {
             imgFoto3.Image = imgFotoFondo.Image;
             imgFotoActiva.Image = imgFotoFondo.Image;
+            dbEmpleados.guardaFoto(Tools.StrToIntDef(txtClaveEmpleado.Text, -1), 3, false, null);
         }
 
 
@@ -681,8 +684,8 @@ namespace AccesoSuprema
             if (!dbEmpleados.SaveBS2User(iClaveEmpleado, numCards, numFingerprint, 0, ref user)) return;
 
             //Guarda datos de BS2UserSetting
-            UInt32 ST = (UInt32)(StartDate.ToLocalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, 0))).TotalSeconds;
-            UInt32 ET = (UInt32)(ExpirationDate.ToLocalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, 0))).TotalSeconds;
+            UInt32 ST = (UInt32)(StartDate.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, 0))).TotalSeconds;
+            UInt32 ET = (UInt32)(ExpirationDate.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, 0))).TotalSeconds;
 
             Byte BioAuthMode = 0xFF;
 
