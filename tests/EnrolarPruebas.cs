@@ -92,7 +92,7 @@ namespace AccesoSuprema.Pruebas
                 Apoyo.Contestar(() => Apoyo.Evento(f, "btnSeleccionarEmpleados_Click"), otraForma: s =>
                 {
                     Apoyo.Campo<TextEdit>(s, "txtNombre").Text = "juana pé";
-                    Apoyo.Evento(s, "btnNuevo_Click");
+                    Apoyo.Evento(s, "btnBuscar_Click");
                     Apoyo.ElegirRenglon(s, "gvEmpleados", "CLAVEEMPLEADO", clave);
                 });
                 Assert.Equal("Juana Pérez", Apoyo.Campo<LabelControl>(f, "lblNombre").Text);

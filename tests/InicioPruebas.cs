@@ -33,8 +33,8 @@ namespace AccesoSuprema.Pruebas
                 var botones = new[] {
                     Tuple.Create("btnTerminales_Click", "Terminales"), Tuple.Create("btnEnrol_Click", "Enrolar"),
                     Tuple.Create("btnLeerRegistros_Click", "Lectura manual de Registros"), Tuple.Create("OnLeerUserInfoClick", "Leer Usuarios"),
-                    Tuple.Create("OnEscribirUserInfoClick", "Propagar Usuarios"), Tuple.Create("simpleButton3_Click", "Suprimir Usuarios de la Terminal"),
-                    Tuple.Create("OnReporteChecadasClick", "Reporte Checadas"), Tuple.Create("btnReportes_Click", "Herramientas") };
+                    Tuple.Create("OnEscribirUserInfoClick", "Propagar Usuarios"), Tuple.Create("btnSuprimirUsuarios_Click", "Suprimir Usuarios de la Terminal"),
+                    Tuple.Create("OnReporteChecadasClick", "Reporte Checadas"), Tuple.Create("btnHerramientas_Click", "Herramientas") };
                 foreach (var b in botones)
                 {
                     Apoyo.Contestar(() => Apoyo.Evento(f, b.Item1));

@@ -33,7 +33,7 @@ namespace AccesoSuprema
         private RepositoryItemTextEdit repTXT;
         private RepositoryItemTextEdit repositoryItemTextEdit2;
         private TextEdit txtNombre;
-        private SimpleButton btnNuevo;
+        private SimpleButton btnBuscar;
         private DevExpress.XtraGrid.Views.Grid.GridView gvEmpleados;
         private DevExpress.XtraGrid.Columns.GridColumn gcClaveEmpleado;
         private DevExpress.XtraGrid.Columns.GridColumn gcReferencia;
@@ -53,7 +53,7 @@ namespace AccesoSuprema
         }
         #endregion
 
-        private void btnNuevo_Click(object sender, EventArgs e)
+        private void btnBuscar_Click(object sender, EventArgs e)
         {
             dbEmpleados = new AccesoTools.FBEmpleados();
             dbEmpleados.LookAndFeel = this.LookAndFeel;
@@ -90,7 +90,7 @@ namespace AccesoSuprema
         private void InitializeComponent()
         {
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.btnNuevo = new DevExpress.XtraEditors.SimpleButton();
+            this.btnBuscar = new DevExpress.XtraEditors.SimpleButton();
             this.txtNombre = new DevExpress.XtraEditors.TextEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.gcEmpleados = new DevExpress.XtraGrid.GridControl();
@@ -115,7 +115,7 @@ namespace AccesoSuprema
             // 
             // panelControl1
             // 
-            this.panelControl1.Controls.Add(this.btnNuevo);
+            this.panelControl1.Controls.Add(this.btnBuscar);
             this.panelControl1.Controls.Add(this.txtNombre);
             this.panelControl1.Controls.Add(this.labelControl1);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -124,18 +124,18 @@ namespace AccesoSuprema
             this.panelControl1.Size = new System.Drawing.Size(535, 43);
             this.panelControl1.TabIndex = 0;
             // 
-            // btnNuevo
+            // btnBuscar
             // 
-            this.btnNuevo.Image = global::AccesoSuprema.Properties.Resources.Actions_page_zoom_icon16X16;
-            this.btnNuevo.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnNuevo.Location = new System.Drawing.Point(461, 9);
-            this.btnNuevo.Name = "btnNuevo";
-            this.btnNuevo.Size = new System.Drawing.Size(28, 28);
-            this.btnNuevo.TabIndex = 154;
-            this.btnNuevo.ToolTip = "Añade una Zona Horaria al catálogo";
-            this.btnNuevo.ToolTipIconType = DevExpress.Utils.ToolTipIconType.None;
-            this.btnNuevo.ToolTipTitle = "Añadir Zona Horaria";
-            this.btnNuevo.Click += new System.EventHandler(this.btnNuevo_Click);
+            this.btnBuscar.Image = global::AccesoSuprema.Properties.Resources.Actions_page_zoom_icon16X16;
+            this.btnBuscar.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnBuscar.Location = new System.Drawing.Point(461, 9);
+            this.btnBuscar.Name = "btnBuscar";
+            this.btnBuscar.Size = new System.Drawing.Size(28, 28);
+            this.btnBuscar.TabIndex = 154;
+            this.btnBuscar.ToolTip = "Añade una Zona Horaria al catálogo";
+            this.btnBuscar.ToolTipIconType = DevExpress.Utils.ToolTipIconType.None;
+            this.btnBuscar.ToolTipTitle = "Añadir Zona Horaria";
+            this.btnBuscar.Click += new System.EventHandler(this.btnBuscar_Click);
             // 
             // txtNombre
             // 

@@ -33,7 +33,7 @@ namespace AccesoSuprema
         private DevExpress.XtraGrid.Views.Grid.GridView gvTerminales;
         private DevExpress.XtraGrid.Columns.GridColumn gcEstacion;
         private DevExpress.XtraGrid.Columns.GridColumn gcDescripcion;
-        private DevExpress.XtraGrid.Columns.GridColumn cgModelo;
+        private DevExpress.XtraGrid.Columns.GridColumn gcModelo;
         private DevExpress.XtraGrid.Columns.GridColumn gcSerial;
         private DevExpress.XtraGrid.Columns.GridColumn gcIP;
         private DevExpress.XtraGrid.Columns.GridColumn gcPort;
@@ -89,7 +89,7 @@ namespace AccesoSuprema
             this.gvTerminales = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcEstacion = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcDescripcion = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cgModelo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcModelo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcSerial = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcIP = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcPort = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -121,7 +121,7 @@ namespace AccesoSuprema
             this.gvTerminales.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcEstacion,
             this.gcDescripcion,
-            this.cgModelo,
+            this.gcModelo,
             this.gcSerial,
             this.gcIP,
             this.gcPort,
@@ -163,14 +163,14 @@ namespace AccesoSuprema
             this.gcDescripcion.VisibleIndex = 1;
             this.gcDescripcion.Width = 171;
             // 
-            // cgModelo
+            // gcModelo
             // 
-            this.cgModelo.Caption = "Modelo";
-            this.cgModelo.FieldName = "MODELO";
-            this.cgModelo.Name = "cgModelo";
-            this.cgModelo.Visible = true;
-            this.cgModelo.VisibleIndex = 2;
-            this.cgModelo.Width = 125;
+            this.gcModelo.Caption = "Modelo";
+            this.gcModelo.FieldName = "MODELO";
+            this.gcModelo.Name = "gcModelo";
+            this.gcModelo.Visible = true;
+            this.gcModelo.VisibleIndex = 2;
+            this.gcModelo.Width = 125;
             // 
             // gcSerial
             // 

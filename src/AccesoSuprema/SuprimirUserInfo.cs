@@ -399,10 +399,10 @@ namespace AccesoSuprema
 
                     Application.DoEvents();
                     int ID = (int)row["ID"];
-                    string result2 = "Error";
+                    string status = "Error";
                     try
                     {
-                        result2 = this.SuprimeUsuario(ID, ref sdkContext, ref deviceID, ref result);
+                        status = this.SuprimeUsuario(ID, ref sdkContext, ref deviceID, ref result);
                     }
                     catch
                     {
@@ -410,7 +410,7 @@ namespace AccesoSuprema
                         MessageBox.Show($"Error al suprimir los datos de la terminal");
                         return;
                     }
-                    row["Status"] = (result2);
+                    row["Status"] = status;
                     Application.DoEvents();
 
                 }
@@ -442,15 +442,15 @@ namespace AccesoSuprema
                 return "Error";
             }
 
-            var uid = new byte[32];
-            Array.Clear(uid, 0, 32);
+            var userIDStr = new byte[32];
+            Array.Clear(userIDStr, 0, 32);
 
-            byte[] tmp = Encoding.UTF8.GetBytes(userID);
-            IntPtr tmpPtr = Marshal.AllocHGlobal(32);
-            Array.Copy(tmp, 0, uid, 0, tmp.Length);
-            Marshal.Copy(uid, 0, tmpPtr, 32);
-            result = (Suprema.BS2ErrorCode)Suprema.API.BS2_RemoveUser(sdkContext, deviceID, tmpPtr, 1);
-            Marshal.FreeHGlobal(tmpPtr);
+            byte[] UTF8UserID = Encoding.UTF8.GetBytes(userID);
+            IntPtr userIDPtrs = Marshal.AllocHGlobal(32);
+            Array.Copy(UTF8UserID, 0, userIDStr, 0, UTF8UserID.Length);
+            Marshal.Copy(userIDStr, 0, userIDPtrs, 32);
+            result = (Suprema.BS2ErrorCode)Suprema.API.BS2_RemoveUser(sdkContext, deviceID, userIDPtrs, 1);
+            Marshal.FreeHGlobal(userIDPtrs);
 
 
             if (result != Suprema.BS2ErrorCode.BS_SDK_SUCCESS)

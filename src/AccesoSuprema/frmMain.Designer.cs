@@ -25,8 +25,8 @@ namespace AccesoSuprema
             this.btnLeerUsuarios = new DevExpress.XtraEditors.SimpleButton();
             this.btnTerminales = new DevExpress.XtraEditors.SimpleButton();
             this.btnEnrol = new DevExpress.XtraEditors.SimpleButton();
-            this.btnReportes = new DevExpress.XtraEditors.DropDownButton();
-            this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnHerramientas = new DevExpress.XtraEditors.DropDownButton();
+            this.btnSuprimirUsuarios = new DevExpress.XtraEditors.SimpleButton();
             this.btnLeerRegistros = new DevExpress.XtraEditors.SimpleButton();
             this.xtraTabbedMdiManager = new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager(this.components);
             this.menuStrip = new System.Windows.Forms.MenuStrip();
@@ -69,8 +69,8 @@ namespace AccesoSuprema
             this.panel1.Controls.Add(this.btnLeerUsuarios);
             this.panel1.Controls.Add(this.btnTerminales);
             this.panel1.Controls.Add(this.btnEnrol);
-            this.panel1.Controls.Add(this.btnReportes);
-            this.panel1.Controls.Add(this.simpleButton3);
+            this.panel1.Controls.Add(this.btnHerramientas);
+            this.panel1.Controls.Add(this.btnSuprimirUsuarios);
             this.panel1.Controls.Add(this.btnLeerRegistros);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
@@ -143,29 +143,29 @@ namespace AccesoSuprema
             this.btnEnrol.ToolTipTitle = "Enrolar";
             this.btnEnrol.Click += new System.EventHandler(this.btnEnrol_Click);
             // 
-            // btnReportes
+            // btnHerramientas
             // 
-            this.btnReportes.Image = global::AccesoSuprema.Properties.Resources.process_accept_icon32X32;
-            this.btnReportes.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnReportes.Location = new System.Drawing.Point(663, 11);
-            this.btnReportes.Name = "btnReportes";
-            this.btnReportes.ShowArrowButton = false;
-            this.btnReportes.Size = new System.Drawing.Size(87, 53);
-            this.btnReportes.TabIndex = 5;
-            this.btnReportes.Click += new System.EventHandler(this.btnReportes_Click);
+            this.btnHerramientas.Image = global::AccesoSuprema.Properties.Resources.process_accept_icon32X32;
+            this.btnHerramientas.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnHerramientas.Location = new System.Drawing.Point(663, 11);
+            this.btnHerramientas.Name = "btnHerramientas";
+            this.btnHerramientas.ShowArrowButton = false;
+            this.btnHerramientas.Size = new System.Drawing.Size(87, 53);
+            this.btnHerramientas.TabIndex = 5;
+            this.btnHerramientas.Click += new System.EventHandler(this.btnHerramientas_Click);
             // 
-            // simpleButton3
+            // btnSuprimirUsuarios
             // 
-            this.simpleButton3.Image = global::AccesoSuprema.Properties.Resources.delete_icon_32_32;
-            this.simpleButton3.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.simpleButton3.Location = new System.Drawing.Point(477, 11);
-            this.simpleButton3.Name = "simpleButton3";
-            this.simpleButton3.Size = new System.Drawing.Size(87, 53);
-            this.simpleButton3.TabIndex = 3;
-            this.simpleButton3.ToolTip = "Suprimir Usuarios de la Terminal";
-            this.simpleButton3.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.simpleButton3.ToolTipTitle = "Suprimir Usuarios";
-            this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
+            this.btnSuprimirUsuarios.Image = global::AccesoSuprema.Properties.Resources.delete_icon_32_32;
+            this.btnSuprimirUsuarios.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnSuprimirUsuarios.Location = new System.Drawing.Point(477, 11);
+            this.btnSuprimirUsuarios.Name = "btnSuprimirUsuarios";
+            this.btnSuprimirUsuarios.Size = new System.Drawing.Size(87, 53);
+            this.btnSuprimirUsuarios.TabIndex = 3;
+            this.btnSuprimirUsuarios.ToolTip = "Suprimir Usuarios de la Terminal";
+            this.btnSuprimirUsuarios.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.btnSuprimirUsuarios.ToolTipTitle = "Suprimir Usuarios";
+            this.btnSuprimirUsuarios.Click += new System.EventHandler(this.btnSuprimirUsuarios_Click);
             // 
             // btnLeerRegistros
             // 
@@ -329,8 +329,8 @@ namespace AccesoSuprema
         private System.Windows.Forms.ToolStripMenuItem izquierdaToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private DevExpress.XtraEditors.SimpleButton btnLeerRegistros;
-        private DevExpress.XtraEditors.DropDownButton btnReportes;
-        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraEditors.DropDownButton btnHerramientas;
+        private DevExpress.XtraEditors.SimpleButton btnSuprimirUsuarios;
         private DevExpress.XtraEditors.SimpleButton btnEnrol;
         private DevExpress.XtraEditors.SimpleButton btnLeerUsuarios;
         private DevExpress.XtraEditors.SimpleButton btnTerminales;

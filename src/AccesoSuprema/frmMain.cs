@@ -32,12 +32,12 @@ namespace AccesoSuprema
         DXPopupMenu CreateTerminalesDXPopupMenu()
         {
             DXPopupMenu dxPopupMenu = new DXPopupMenu();
-            DXSubMenuItem DevExpressMenu = new DXSubMenuItem("Usuarios") { BeginGroup = true };
-            DXMenuItem RestartWindowsExplorer = new DXMenuItem("Propagar", OnEscribirUserInfoClick) { BeginGroup = true };
+            DXSubMenuItem usuariosSubMenu = new DXSubMenuItem("Usuarios") { BeginGroup = true };
+            DXMenuItem propagarItem = new DXMenuItem("Propagar", OnEscribirUserInfoClick) { BeginGroup = true };
 
-            DevExpressMenu.Items.Add(RestartWindowsExplorer);
-            DevExpressMenu.Items.Add(new DXMenuItem("Leer", OnLeerUserInfoClick));
-            dxPopupMenu.Items.Add(DevExpressMenu);
+            usuariosSubMenu.Items.Add(propagarItem);
+            usuariosSubMenu.Items.Add(new DXMenuItem("Leer", OnLeerUserInfoClick));
+            dxPopupMenu.Items.Add(usuariosSubMenu);
 
             return dxPopupMenu;
         }
@@ -207,7 +207,7 @@ namespace AccesoSuprema
 
         }
 
-        private void simpleButton3_Click(object sender, EventArgs e)
+        private void btnSuprimirUsuarios_Click(object sender, EventArgs e)
         {
             if (this.frmSuprimirUserInfo == null || this.frmSuprimirUserInfo.Created == false)
             {
@@ -220,7 +220,7 @@ namespace AccesoSuprema
             this.frmSuprimirUserInfo.Show();
         }
 
-        private void btnReportes_Click(object sender, EventArgs e)
+        private void btnHerramientas_Click(object sender, EventArgs e)
         {
             if (this.frmHerramientas == null || this.frmHerramientas.Created == false)
             {

@@ -708,7 +708,7 @@ namespace AccesoTools
             }
         }
 
-        private bool existeSerial(string IP)
+        private bool existeSerial(string Serial)
         {
             string SQL = "Select Count(*) From Terminales Where Serial = @Serial";
             try
@@ -720,7 +720,7 @@ namespace AccesoTools
                 FbCommand cmdTemp = new FbCommand(SQL, conn);
                 cmdTemp.Prepare();
                 cmdTemp.Parameters.Add("@Serial", DbType.String);
-                cmdTemp.Parameters["@Serial"].Value = IP;
+                cmdTemp.Parameters["@Serial"].Value = Serial;
                 if (int.Parse(cmdTemp.ExecuteScalar().ToString()) == 0)
                 {
                     return false;
