@@ -158,7 +158,6 @@ namespace AccesoSuprema
             }
 
             string userName = Encoding.UTF8.GetString(userBlob[0].name).TrimEnd('\0');
-            int userId = Tools.StrToIntDef(Encoding.UTF8.GetString(userBlob[0].user.userID).TrimEnd('\0').Trim(), 0);
 
             txtName.Text = userName.Trim();
             if (!dbEmpleados.SaveBS2UserName(iClaveEmpleado, txtName.Text.Trim()))
@@ -186,11 +185,8 @@ namespace AccesoSuprema
                 return;
             }
 
-            UInt32 cardSize = 0;
-
             if (userBlob[0].user.numCards > 0)
             {
-                cardSize = (UInt32)Marshal.SizeOf(typeof(Suprema.BS2CSNCard));
                 Suprema.BS2CSNCard userCard;
                 Type typeCard = typeof(Suprema.BS2CSNCard);
                 userCard = (Suprema.BS2CSNCard)Marshal.PtrToStructure(userBlob[0].cardObjs, typeCard);
@@ -204,7 +200,6 @@ namespace AccesoSuprema
             }
 
             bool bBlank;
-            string userPIN = Encoding.UTF8.GetString(userBlob[0].pin).TrimEnd('\0');
 
             bBlank = true;
             if (userBlob[0].pin[0] != 0x00) bBlank = false;
@@ -297,14 +292,14 @@ namespace AccesoSuprema
 
             imgPIN.Visible = false;
 
-            if ( userPIN.Length > 0 && userPIN.Length <= 32 )
+            if ( userPIN.Length > 0 && userPIN.Length <= API.BS2_PIN_HASH_SIZE )
             {
-                IntPtr hash = Marshal.AllocHGlobal(32);
+                IntPtr hash = Marshal.AllocHGlobal(API.BS2_PIN_HASH_SIZE);
                 result = (BS2ErrorCode)Suprema.API.BS2_MakePinCode(context, userPIN, hash);
                 if (result == BS2ErrorCode.BS_SDK_SUCCESS)
                 {
-                    this.hash = new byte[32];
-                    Marshal.Copy(hash, this.hash, 0, 32);
+                    this.hash = new byte[API.BS2_PIN_HASH_SIZE];
+                    Marshal.Copy(hash, this.hash, 0, API.BS2_PIN_HASH_SIZE);
 
                     if (!dbEmpleados.SaveBS2PinCode(iClaveEmpleado, ref this.hash, 0))
                     {

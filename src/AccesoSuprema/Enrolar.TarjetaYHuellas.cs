@@ -65,7 +65,6 @@ namespace AccesoSuprema
 
             if (cardSupported)
             {
-                int structSize = Marshal.SizeOf(typeof(BS2CSNCard));
                 BS2Card deviceCard = Util.AllocateStructure<BS2Card>();
                 API.OnReadyToScan scanDelegate = ReadyToScanForCard;
 
@@ -245,7 +244,6 @@ namespace AccesoSuprema
 
                     templateFormat = (BS2FingerprintTemplateFormatEnum)fingerConfig.templateFormat;
 
-                    int structSize = Marshal.SizeOf(typeof(BS2Fingerprint));
                     fingerprint[id] = Util.AllocateStructure<BS2Fingerprint>();
 
                     dedo[id] = false;
@@ -302,7 +300,7 @@ namespace AccesoSuprema
                     }
 
                     fingerprint[id].index = (byte)id;
-                    fingerprint[id].flag = (byte)0;
+                    fingerprint[id].flag = 0;
                 }
                 catch (Exception ex)
                 {
@@ -578,7 +576,7 @@ namespace AccesoSuprema
                             bs2User.userID[i] = 0;
                     }
                     // Enroll user blob(no raw data)
-                    result = (BS2ErrorCode)API.BS2_EnrolUser(sdkContext, deviceID, userBlob, 1, (byte)1);
+                    result = (BS2ErrorCode)API.BS2_EnrolUser(sdkContext, deviceID, userBlob, 1, 1);
 
                     if (result != BS2ErrorCode.BS_SDK_SUCCESS)
                     {

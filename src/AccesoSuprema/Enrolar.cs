@@ -30,7 +30,7 @@ namespace AccesoSuprema
 
         bool bCard               = false;
 
-        byte[] hash              = new byte[32];
+        byte[] hash              = new byte[API.BS2_PIN_HASH_SIZE];
 
         public Enrolar()
         {
@@ -198,11 +198,11 @@ namespace AccesoSuprema
             DateTime StartDateTime      = DateTime.Today;
             DateTime ExpirationDateTime = DateTime.Today; 
 
-            byte ModoHuella     = (byte)0xFF;
-            byte ModoTarjeta    = (byte)0xFF;
-            byte ModoID         = (byte)0xFF;
-            byte SL             = (byte)0x00; 
-            byte UserLevel      = (byte)0x00;
+            byte ModoHuella     = 0xFF;
+            byte ModoTarjeta    = 0xFF;
+            byte ModoID         = 0xFF;
+            byte SL             = 0x00; 
+            byte UserLevel      = 0x00;
 
             string Nombre       = "";
 
@@ -690,7 +690,7 @@ namespace AccesoSuprema
             Byte BioAuthMode = 0xFF;
 
            
-            if (cbModoHuella.SelectedIndex == 0) BioAuthMode = (byte)0x00;
+            if (cbModoHuella.SelectedIndex == 0) BioAuthMode = 0x00;
             if (cbModoHuella.SelectedIndex == 1) BioAuthMode = (byte)BS2AuthModeEnum.GLOBAL;
             if (cbModoHuella.SelectedIndex == 2) BioAuthMode = (byte)BS2AuthModeEnum.FINGERPRINT;
 
@@ -714,12 +714,12 @@ namespace AccesoSuprema
             if (cbModoID.SelectedIndex == 5) IDAuthMode = (byte)BS2AuthModeEnum.ID_PLUS_FINGERPRINT_OR_PIN;
 
             Byte SecurityLevel = 0x00;
-            if (cbSecurityLevel.SelectedIndex == 0) SecurityLevel = (byte)0x00;
-            if (cbSecurityLevel.SelectedIndex == 1) SecurityLevel = (byte)0x01;
-            if (cbSecurityLevel.SelectedIndex == 2) SecurityLevel = (byte)0x02;
-            if (cbSecurityLevel.SelectedIndex == 3) SecurityLevel = (byte)0x03;
-            if (cbSecurityLevel.SelectedIndex == 4) SecurityLevel = (byte)0x04;
-            if (cbSecurityLevel.SelectedIndex == 5) SecurityLevel = (byte)0x05;
+            if (cbSecurityLevel.SelectedIndex == 0) SecurityLevel = 0x00;
+            if (cbSecurityLevel.SelectedIndex == 1) SecurityLevel = 0x01;
+            if (cbSecurityLevel.SelectedIndex == 2) SecurityLevel = 0x02;
+            if (cbSecurityLevel.SelectedIndex == 3) SecurityLevel = 0x03;
+            if (cbSecurityLevel.SelectedIndex == 4) SecurityLevel = 0x04;
+            if (cbSecurityLevel.SelectedIndex == 5) SecurityLevel = 0x05;
 
             if (!dbEmpleados.SaveBS2UserSetting(iClaveEmpleado, StartDate, ExpirationDate, ST, ET, BioAuthMode, CardAuthMode, IDAuthMode, SecurityLevel, iUserLevel)) return;
 
@@ -739,14 +739,14 @@ namespace AccesoSuprema
 
             pContext = API.BS2_AllocateContext();
 
-            if (pContext != IntPtr.Zero && PIN.Length > 0 && PIN.Length <= 32)
+            if (pContext != IntPtr.Zero && PIN.Length > 0 && PIN.Length <= API.BS2_PIN_HASH_SIZE)
             {
-                IntPtr pTemp = System.Runtime.InteropServices.Marshal.AllocHGlobal(32);
+                IntPtr pTemp = System.Runtime.InteropServices.Marshal.AllocHGlobal(API.BS2_PIN_HASH_SIZE);
 
                 if (API.BS2_MakePinCode(pContext, PIN, pTemp) == (int)BS2ErrorCode.BS_SDK_SUCCESS)
                 {
-                    hash = new byte[32];
-                    System.Runtime.InteropServices.Marshal.Copy(pTemp, hash, 0, 32);
+                    hash = new byte[API.BS2_PIN_HASH_SIZE];
+                    System.Runtime.InteropServices.Marshal.Copy(pTemp, hash, 0, API.BS2_PIN_HASH_SIZE);
 
                     if (!dbEmpleados.SaveBS2PinCode(iClaveEmpleado, ref hash, 0)) { System.Runtime.InteropServices.Marshal.FreeHGlobal(pTemp); API.BS2_ReleaseContext(pContext); return; }
 

@@ -212,9 +212,7 @@ namespace AccesoSuprema
             Suprema.BS2ErrorCode result = BS2ErrorCode.BS_SDK_SUCCESS;
             
 			// Obtener la versión del SDK
-			IntPtr pSdkVersion = API.BS2_Version();
-			string szMsg2 = "\r\nSDK version : " + Marshal.PtrToStringAnsi(pSdkVersion);
-			mmInfo.Text += szMsg2;
+			mmInfo.Text += "\r\nSDK version : " + Marshal.PtrToStringAnsi(API.BS2_Version());
 
             // Conectar a la terminal
             if (port < 1)
@@ -247,7 +245,7 @@ namespace AccesoSuprema
                     continue;
                 cont++;
                 // Indicar que esta escribiendo usuario.....
-                lblStatus.Text = "Escribiendo usuario " + row["CLAVEEMPLEADO"].ToString() + " en " + IP.ToString()+ "   ( " + cont.ToString() + " de " + total.ToString() + " )";
+                lblStatus.Text = "Escribiendo usuario " + row["CLAVEEMPLEADO"].ToString() + " en " + IP + "   ( " + cont.ToString() + " de " + total.ToString() + " )";
                 Application.DoEvents();
 
                 int id = (int)row["CLAVEEMPLEADO"];
@@ -373,7 +371,6 @@ namespace AccesoSuprema
             }
 
             // Almacén de datos biométricos del empleado
-            string str = System.Text.Encoding.Default.GetString(user.userID);
             try
             {
                 BS2UserBlob[] userBlobs = Util.AllocateStructureArray<BS2UserBlob>(1);

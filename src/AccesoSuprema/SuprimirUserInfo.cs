@@ -93,7 +93,7 @@ namespace AccesoSuprema
             result = (Suprema.BS2ErrorCode)Suprema.API.BS2_Initialize(sdkContext);
             if (result != Suprema.BS2ErrorCode.BS_SDK_SUCCESS)
             {
-                mmInfo.Text += $"SDK Inicialización falló con: {(result)}" + Environment.NewLine;
+                mmInfo.Text += $"SDK Inicialización falló con: {result}" + Environment.NewLine;
 
                 if (sdkContext != IntPtr.Zero)
                 {
@@ -165,16 +165,12 @@ namespace AccesoSuprema
                 return;
             }
 
-            var binSize = Marshal.SizeOf(typeof(Suprema.BS2Event));
-
             IntPtr sdkContext = IntPtr.Zero;
             uint deviceID = 0;
             string serial = "";
 
             Suprema.BS2ErrorCode result = Suprema.BS2ErrorCode.BS_SDK_SUCCESS;
-            IntPtr version = Suprema.API.BS2_Version();
-            var textVersion = "\r\nSDK version : " + Marshal.PtrToStringAnsi(version);
-            this.mmInfo.Text += textVersion;
+            this.mmInfo.Text += "\r\nSDK version : " + Marshal.PtrToStringAnsi(Suprema.API.BS2_Version());
             string deviceIP = this.lblIP.Text;
             ushort portIP = (ushort)Tools.StrToIntDef(this.lblPort.Text, 51211);
             
@@ -182,7 +178,7 @@ namespace AccesoSuprema
             {
                 if (!this.ConnectDevice(ref sdkContext, ref deviceID, deviceIP, portIP, ref result))
                 {
-                    MessageBox.Show("No fué posible conectar con el dispositivo", "Acceso | Suprema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("No fué posible conectar con el dispositivo", "Acceso | Suprema", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 result = (Suprema.BS2ErrorCode)Suprema.API.BS2_GetDeviceInfo(sdkContext, deviceID, out Suprema.BS2SimpleDeviceInfo deviceInfo);
@@ -193,14 +189,9 @@ namespace AccesoSuprema
                     this.DisconnectDevice(ref sdkContext, ref deviceID, ref result);
                     return;
                 }
-                bool cardSupport = Convert.ToBoolean(deviceInfo.cardSupported);
-                bool fingerSupport = Convert.ToBoolean(deviceInfo.fingerSupported);
-                bool pinSupport = Convert.ToBoolean(deviceInfo.pinSupported);
-                bool faceSupport = Convert.ToBoolean(deviceInfo.faceSupported);
                 mmInfo.Text += $"\r\nSerial\t{deviceInfo.id}";
                 mmInfo.Text += $"\r\nModelo\t {Suprema.API.productNameDictionary[(Suprema.BS2DeviceTypeEnum)deviceInfo.type]}({deviceInfo.type})";
                 serial = $"{deviceInfo.id}";
-                string isConnectedAsMasterDevice = $"{Suprema.API.productNameDictionary[(Suprema.BS2DeviceTypeEnum)deviceInfo.type]}";
 
                 dt = new DataTable();
 
@@ -376,14 +367,12 @@ namespace AccesoSuprema
             uint deviceID = 0;
 
             Suprema.BS2ErrorCode result = Suprema.BS2ErrorCode.BS_SDK_SUCCESS;
-            IntPtr version = Suprema.API.BS2_Version();
-            var textVersion = "\r\nSDK version : " + Marshal.PtrToStringAnsi(version);
-            this.mmInfo.Text += textVersion;
+            this.mmInfo.Text += "\r\nSDK version : " + Marshal.PtrToStringAnsi(Suprema.API.BS2_Version());
             string deviceIP = this.lblIP.Text;
             ushort portIP = (ushort)Tools.StrToIntDef(this.lblPort.Text, 51211);
             if (!this.ConnectDevice(ref sdkContext, ref deviceID, deviceIP, portIP, ref result))
             {
-                MessageBox.Show("No fué posible conectar con el dispositivo", "Acceso | Suprema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("No fué posible conectar con el dispositivo", "Acceso | Suprema", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -437,7 +426,7 @@ namespace AccesoSuprema
             string userID = $"{ID}";
             if (userID.Length > 32)
             {
-                MessageBox.Show($"El ID debe ser menor de {32}.", "Acceso - Suprema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("El ID debe ser menor de 32.", "Acceso - Suprema", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DisconnectDevice(ref sdkContext, ref deviceID, ref result);
                 return "Error";
             }

@@ -327,7 +327,7 @@ namespace AccesoTools
         public bool SaveBS2PinCode(int ClaveEmpleado, ref byte[] hash, int tipo)
         {
             return Ejecuta("Update Or Insert Into BS2PinCode (ClaveEmpleado, Pin) Values (@ClaveEmpleado, @Pin) Matching (ClaveEmpleado)",
-                           "@ClaveEmpleado", ClaveEmpleado, "@Pin", Relleno(hash, 32));
+                           "@ClaveEmpleado", ClaveEmpleado, "@Pin", Relleno(hash, API.BS2_PIN_HASH_SIZE));
         }
 
         // Un renglón por dedo (0 a 9)
@@ -471,7 +471,7 @@ namespace AccesoTools
 
             userBlob.user = user;
             userBlob.name = Relleno(Encoding.UTF8.GetBytes(r["NOMBRE"].ToString()), 192);
-            userBlob.pin = Relleno(deviceInfo.pinSupported != 0 ? r["PIN"] as byte[] : null, 32);
+            userBlob.pin = Relleno(deviceInfo.pinSupported != 0 ? r["PIN"] as byte[] : null, API.BS2_PIN_HASH_SIZE);
             if (r["STARTTIME"] != DBNull.Value)
                 userBlob.setting = new BS2UserSetting
                 {
