@@ -56,8 +56,18 @@ namespace AccesoSuprema.Pruebas
                     else if (tipo == "DialogForm" && archivo != null)
                     {
                         object dlg = f.GetType().GetField("owner", Todo).GetValue(f);
-                        Campo<ComboBox>(dlg, "fileNameComboBox").Text = archivo;
-                        Campo<Button>(dlg, "openSaveButton").PerformClick();
+                        // El hilo de miniaturas del diálogo invoca a la forma con su candado tomado: cerrar el diálogo
+                        // mientras lo tiene se bloquea, así que se contesta solo cuando el candado está libre
+                        object miniaturas = Campo<object>(Campo<object>(dlg, "mwfFileView"), "thumbCreator");
+                        object candado = miniaturas == null ? new object() : Campo<object>(miniaturas, "lockobject");
+                        if (!System.Threading.Monitor.TryEnter(candado))
+                            continue;
+                        try
+                        {
+                            Campo<ComboBox>(dlg, "fileNameComboBox").Text = archivo;
+                            Campo<Button>(dlg, "openSaveButton").PerformClick();
+                        }
+                        finally { System.Threading.Monitor.Exit(candado); }
                     }
                     else if (f.Modal && otraForma != null && tipo != "DialogForm")
                         otraForma(f);
