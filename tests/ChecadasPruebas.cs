@@ -54,7 +54,7 @@ namespace AccesoSuprema.Pruebas
             FBChecadas db = new FBChecadas();
             db.Conectar();
             db.Insert(101, new DateTime(2026, 2, 2, 8, 0, 0), 1, 1, 0, 1, "700000021", "BioStation 2", "127.0.0.21", 0, 0, proceso);
-            db.Insert(101, new DateTime(2026, 2, 3, 8, 0, 0), 2, 1, 0, 1, "700000021", "BioStation 2", "127.0.0.21", 0, 0, proceso);
+            db.Insert(101, new DateTime(2026, 2, 3), 2, 1, 0, 1, "700000021", "BioStation 2", "127.0.0.21", 0, 0, proceso);
             db.Insert(101, new DateTime(2026, 2, 4, 8, 0, 0), 1, 1, 0, 1, "700000021", "BioStation 2", "127.0.0.21", 0, 0, proceso);
 
             using (ReporteChecadas f = new ReporteChecadas())

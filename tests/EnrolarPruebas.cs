@@ -184,6 +184,10 @@ namespace AccesoSuprema.Pruebas
                 Assert.StartsWith("El ID no es válido", Apoyo.Contestar(() => Apoyo.Evento(f, "btnGuardar_Click")).Single());
 
                 int clave = NuevoEmpleadoSinTerminal(f);
+                string noImagen = Path.Combine(Path.GetTempPath(), "no_es_imagen.jpg");
+                File.WriteAllText(noImagen, "texto");
+                Assert.Equal(new[] { "Error: " + noImagen + " no es un archivo válido" },
+                    Apoyo.Contestar(() => Apoyo.Evento(f, "btnLeeFoto1_Click", sender: Apoyo.Campo<SimpleButton>(f, "btnLeeFoto1")), archivo: noImagen));
                 Assert.Equal(new[] { "No fué posible conectar con el dispositivo" }, Apoyo.Contestar(() => Apoyo.Evento(f, "btnLeerCard_Click")));
                 Assert.Contains("No es posible conectar al dispositivo", Apoyo.Campo<MemoEdit>(f, "mmStatus").Text);
                 Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimir_Click"));

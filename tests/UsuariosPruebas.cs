@@ -109,6 +109,7 @@ namespace AccesoSuprema.Pruebas
                 f.Show();
                 DataTable dt = LeerTerminal(f, "127.0.0.21");
                 Assert.NotNull(dt.Select("ID = 101").SingleOrDefault());
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(Apoyo.Campo<MemoEdit>(f, "mmInfo").Text, "Desconectado"));
                 dt.Select("ID = 102").Single()["Sel"] = true;
                 Assert.Equal("Se suprimieron los datos de la terminal", Apoyo.Contestar(() => Apoyo.Evento(f, "btnSuprimirUsuarios_Click")).Last());
                 dt = (DataTable)f.gcUsuariosTerminal.DataSource;

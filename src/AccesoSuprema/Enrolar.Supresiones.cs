@@ -149,6 +149,7 @@ namespace AccesoSuprema
             Array.Copy(UTF8UserID, 0, userIDStr, 0, UTF8UserID.Length);
             Marshal.Copy(userIDStr, 0, userIDPtrs, 32);
             result = (Suprema.BS2ErrorCode)Suprema.API.BS2_GetUserInfos(context, deviceID, userIDPtrs, 1, userBlob);
+            Marshal.FreeHGlobal(userIDPtrs);
             if (result != Suprema.BS2ErrorCode.BS_SDK_SUCCESS)
             {
                 MessageBox.Show(string.Format("Hubo un error al intentar leer los datos del usuario {0}.", result),
@@ -163,12 +164,14 @@ namespace AccesoSuprema
             if (!dbEmpleados.SaveBS2UserName(iClaveEmpleado, txtName.Text.Trim()))
             {
                 MessageBox.Show("Error al guardar el Nombre del Usuario en la DB");
+                DisconnectDevice(ref context, ref deviceID, ref result);
                 return;
             }
 
             if (!dbEmpleados.SaveBS2User(iClaveEmpleado, userBlob[0].user.numCards, userBlob[0].user.numFingers, 0, ref userBlob[0].user ))
             {
                 MessageBox.Show("Error al guardar los datos del Usuario en la DB");
+                DisconnectDevice(ref context, ref deviceID, ref result);
                 return;
             }
 
@@ -182,6 +185,7 @@ namespace AccesoSuprema
                 userLevel ))
             {
                 MessageBox.Show("Error al guardar el perfil del Usuario en la DB");
+                DisconnectDevice(ref context, ref deviceID, ref result);
                 return;
             }
 
@@ -195,6 +199,7 @@ namespace AccesoSuprema
                 if (!dbEmpleados.SaveBS2Card(iClaveEmpleado, ref userCard))
                 {
                     MessageBox.Show("Error al guardar los datos de la tarjeta del Usuario en la DB");
+                    DisconnectDevice(ref context, ref deviceID, ref result);
                     return;
                 }
             }
@@ -211,6 +216,7 @@ namespace AccesoSuprema
                 if (!dbEmpleados.SaveBS2PinCode(iClaveEmpleado, ref userBlob[0].pin, 0))
                 {
                     MessageBox.Show("Error al guardar el PIN del Usuario en la DB");
+                    DisconnectDevice(ref context, ref deviceID, ref result);
                     return;
                 }
             }
@@ -231,13 +237,13 @@ namespace AccesoSuprema
                     if (!dbEmpleados.SaveBS2Fingerprint(iClaveEmpleado, ref userFinger, userFinger.index, tmplFormat))
                     {
                         MessageBox.Show("Error al guardar la Huella del Usuario en la DB");
+                        DisconnectDevice(ref context, ref deviceID, ref result);
                         return;
                     }
                     fingers += fingerSize;
                 }
             }
 
-            Marshal.FreeHGlobal(userIDPtrs);
             DisconnectDevice(ref context, ref deviceID, ref result);
 
             traeEmpleado(iClaveEmpleado);
@@ -314,6 +320,8 @@ namespace AccesoSuprema
 
                     Marshal.FreeHGlobal(hash);
                 }
+                else
+                    Marshal.FreeHGlobal(hash);
             }
             else
             {

@@ -494,6 +494,7 @@ namespace AccesoSuprema
             }
 
             IntPtr ptr = Marshal.AllocHGlobal(API.BS2_PIN_HASH_SIZE);
+            Marshal.FreeHGlobal(ptr);
         }
 
         #region *** eventos varios de la forma ***

@@ -413,6 +413,7 @@ namespace AccesoSuprema
                     System.Drawing.Image temp = System.Drawing.Image.FromFile(imagLocation);
 
                     System.Drawing.Bitmap imagenEscalada = new System.Drawing.Bitmap(temp);
+                    temp.Dispose();
 
                     if (NombreDelBoton == "btnLeeFoto1")
                     {
@@ -445,7 +446,7 @@ namespace AccesoSuprema
 
                     imgFotoActiva.Image = imagenEscalada;
                 }
-                catch (System.IO.IOException)
+                catch (Exception ex) when (ex is System.IO.IOException || ex is OutOfMemoryException)
                 {
                     MessageBox.Show("Error: " + imagLocation + " no es un archivo válido");
                 }

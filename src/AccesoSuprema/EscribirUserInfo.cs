@@ -341,7 +341,7 @@ namespace AccesoSuprema
 		{
 			result = (BS2ErrorCode)API.BS2_DisconnectDevice(sdkContext, deviceID);
 			if (result != Suprema.BS2ErrorCode.BS_SDK_SUCCESS)
-				mmInfo.Text += string.Format("\r\nNo fué posible desconectar dispositivo(errorCode).", result) + Environment.NewLine;
+				mmInfo.Text += string.Format("\r\nNo fué posible desconectar dispositivo(errorCode : {0}).", result) + Environment.NewLine;
 			else
 				mmInfo.Text += string.Format("\r\nDesconectado del dispositivo") + Environment.NewLine;
 

@@ -34,7 +34,7 @@ namespace AccesoSuprema {
 
         private void InitDataChecadas(DateTime FechaINI, DateTime FechaFIN)
         {
-            DateTime dtINI_ = new DateTime(FechaINI.Year, FechaINI.Month, FechaINI.Day, 0, 0, 1);
+            DateTime dtINI_ = new DateTime(FechaINI.Year, FechaINI.Month, FechaINI.Day, 0, 0, 0);
             DateTime dtFIN_ = new DateTime(FechaFIN.Year, FechaFIN.Month, FechaFIN.Day, 23, 59, 59);
 
             System.Data.DataTable dtInfo = dbChecadas.Consultar(dtINI_, dtFIN_);

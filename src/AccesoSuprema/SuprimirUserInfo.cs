@@ -140,7 +140,7 @@ namespace AccesoSuprema
             result = (Suprema.BS2ErrorCode)Suprema.API.BS2_DisconnectDevice(sdkContext, deviceID);
             if (result != Suprema.BS2ErrorCode.BS_SDK_SUCCESS)
             {
-                mmInfo.Text += $"\r\nNo fué posible desconectar dispositivo(errorCode)." + Environment.NewLine;
+                mmInfo.Text += $"\r\nNo fué posible desconectar dispositivo(errorCode : {result})." + Environment.NewLine;
             }
             else
             {
@@ -224,11 +224,13 @@ namespace AccesoSuprema
                     mmInfo.Text += $"\r\nDispositivo Desconectado | IP: {deviceIP} | Serial: {serial}" + Environment.NewLine;
                     
                 }
-                this.DisconnectDevice(ref sdkContext, ref deviceID, ref result);
+                Suprema.API.BS2_ReleaseContext(sdkContext);
             }
             catch (Exception ex)
             {
                 Bitacora.Add($"Error (Leer Datos e Información Biometrica): {ex.ToString()}" + Environment.NewLine, false);
+                this.DisconnectDevice(ref sdkContext, ref deviceID, ref result);
+                MessageBox.Show($"Error al leer los datos de la terminal: {ex.Message}");
                 return;
             } 
 
@@ -300,7 +302,7 @@ namespace AccesoSuprema
                         }
                         else
                         {
-                            Console.WriteLine("Got error({0}).", res);
+                            mmInfo.Text += $"\r\nNo fué posible leer los usuarios (errorCode : {res})." + Environment.NewLine;
                             break;
                         }
                     }
@@ -309,7 +311,7 @@ namespace AccesoSuprema
             }
             else
             {
-                Console.WriteLine("Got error({0}).", res);
+                mmInfo.Text += $"\r\nNo fué posible leer los usuarios (errorCode : {res})." + Environment.NewLine;
             }
         }
 
@@ -393,10 +395,12 @@ namespace AccesoSuprema
                     {
                         status = this.SuprimeUsuario(ID, ref sdkContext, ref deviceID, ref result);
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         this.DisconnectDevice(ref sdkContext, ref deviceID, ref result);
-                        MessageBox.Show($"Error al suprimir los datos de la terminal");
+                        MessageBox.Show($"Error al suprimir los datos de la terminal: {ex.Message}");
+                        this.Cursor = Cursors.Default;
+                        this.btnSuprimirUsuarios.Enabled = true;
                         return;
                     }
                     row["Status"] = status;

@@ -123,8 +123,8 @@ namespace AccesoSuprema
             if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
             {
                 mmDatos.Text += $"No fué posible obtener la información del dispositivo(errorCode : {errorCode})." + Environment.NewLine;
-                deviceID = 0;
                 errorCode = (BS2ErrorCode)API.BS2_DisconnectDevice(sdkContext, deviceID);
+                deviceID = 0;
 
                 if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
                 {
@@ -796,8 +796,8 @@ namespace AccesoSuprema
             if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
             {
                 mmDatos.Text += $"No fué posible leer la configuración del dispositivo(errorCode : {errorCode})." + Environment.NewLine;
-                deviceID = 0;
                 errorCode = (BS2ErrorCode)API.BS2_DisconnectDevice(sdkContext, deviceID);
+                deviceID = 0;
 
                 if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
                 {
@@ -833,8 +833,8 @@ namespace AccesoSuprema
             if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
             {
                 mmDatos.Text += $"No fué posible establecer la configuración del dispositivo(errorCode : {errorCode})." + Environment.NewLine;
-                deviceID = 0;
                 errorCode = (BS2ErrorCode)API.BS2_DisconnectDevice(sdkContext, deviceID);
+                deviceID = 0;
 
                 if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
                 {
@@ -864,8 +864,8 @@ namespace AccesoSuprema
             if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
             {
                 mmDatos.Text += $"No fué posible cambiar la configuración de TimeZone Offset del dispositivo(errorCode : {errorCode})." + Environment.NewLine;
-                deviceID = 0;
                 errorCode = (BS2ErrorCode)API.BS2_DisconnectDevice(sdkContext, deviceID);
+                deviceID = 0;
 
                 if (errorCode != BS2ErrorCode.BS_SDK_SUCCESS)
                 {

@@ -128,6 +128,7 @@ namespace AccesoSuprema
             else
                 s = thisExe.GetManifestResourceStream("AccesoSuprema.Boton_play_sobre.png");
 
+            ((PictureBox)sender).Image?.Dispose();
             ((PictureBox)sender).Image = new Bitmap(s);
         }
 
@@ -140,6 +141,7 @@ namespace AccesoSuprema
             else
                 s = thisExe.GetManifestResourceStream("AccesoSuprema.Boton_play.png");
 
+            ((PictureBox)sender).Image?.Dispose();
             ((PictureBox)sender).Image = new Bitmap(s);
         }
 
@@ -154,6 +156,7 @@ namespace AccesoSuprema
             else
                 s = thisExe.GetManifestResourceStream("AccesoSuprema.Boton_play.png");
 
+            ((PictureBox)sender).Image?.Dispose();
             ((PictureBox)sender).Image = new Bitmap(s);
         }
 
