@@ -68,6 +68,8 @@ namespace AccesoSuprema.Pruebas
                 Assert.Equal("Manual", dt.Rows[0]["Tipo Ejecución"].ToString().Trim());
                 Assert.Equal("Huella", dt.Rows[0]["Tipo Verificación"]);
                 Assert.NotEqual(DBNull.Value, dt.Rows[0]["Inicio Proceso"]);
+                Assert.NotNull(dt.Columns["Clave ZH2"]);
+                Assert.NotNull(dt.Columns["Clave ZH3"]);
 
                 string archivo = Path.Combine(Path.GetTempPath(), "Registros.html");
                 File.Delete(archivo);

@@ -67,6 +67,7 @@ namespace AccesoTools
                 conn = new FbConnection(cs.ToString());
                 conn.Open();
                 conn.Close();
+                _conectado = true;
                 return true;
             }
             catch (FbException e)
@@ -89,6 +90,7 @@ namespace AccesoTools
             }
             catch (Exception q)
             {
+                dtCustom = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + q, "Acceso");
             }
             finally
@@ -147,8 +149,8 @@ namespace AccesoTools
                 query += "U.ClaveDepartamento as \"Clave Departamento\", D.DescripcionDepartamento as \"Descripción Departamento\", ";
                 query += "C.Serial as \"Serial\", C.Modelo as \"Modelo\", C.IP as \"IP\", ";
                 query += "U.ClaveZH1 as \"Clave ZH1\", ZH1.DescripcionZH as \"Descripción ZH1\", ";
-                query += "U.ClaveZH2 as \"Clave ZH1\", ZH2.DescripcionZH as \"Descripción ZH2\", ";
-                query += "U.ClaveZH3 as \"Clave ZH1\", ZH3.DescripcionZH as \"Descripción ZH3\", ";
+                query += "U.ClaveZH2 as \"Clave ZH2\", ZH2.DescripcionZH as \"Descripción ZH2\", ";
+                query += "U.ClaveZH3 as \"Clave ZH3\", ZH3.DescripcionZH as \"Descripción ZH3\", ";
                 query += "C.Envios as \"Envios\",  ";
                 query += "Case C.TipoEnvio ";
                 query += "  When 0 then '' ";
@@ -195,6 +197,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -252,8 +255,8 @@ namespace AccesoTools
                 query += "U.ClaveDepartamento as \"Clave Departamento\", D.DescripcionDepartamento as \"Descripción Departamento\", ";
                 query += "C.Serial as \"Serial\", C.Modelo as \"Modelo\", C.IP as \"IP\", ";
                 query += "U.ClaveZH1 as \"Clave ZH1\", ZH1.DescripcionZH as \"Descripción ZH1\", ";
-                query += "U.ClaveZH2 as \"Clave ZH1\", ZH2.DescripcionZH as \"Descripción ZH2\", ";
-                query += "U.ClaveZH3 as \"Clave ZH1\", ZH3.DescripcionZH as \"Descripción ZH3\", ";
+                query += "U.ClaveZH2 as \"Clave ZH2\", ZH2.DescripcionZH as \"Descripción ZH2\", ";
+                query += "U.ClaveZH3 as \"Clave ZH3\", ZH3.DescripcionZH as \"Descripción ZH3\", ";
                 query += "C.Envios as \"Envios\",  ";
                 query += "C.FechaEnvio as \"Fecha de Lectura\",  ";
                 query += "Case C.TipoEnvio ";
@@ -301,6 +304,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -347,6 +351,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -390,6 +395,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -433,6 +439,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -459,6 +466,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -502,6 +510,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -526,6 +535,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso");
             }
             finally
@@ -564,6 +574,7 @@ namespace AccesoTools
             }
             catch (FbException e)
             {
+                dtChecadas = new DataTable();
                 XtraMessageBox.Show(LookAndFeel, "Error: " + e + Environment.NewLine + query, "Acceso Enroll ZK");
             }
             finally
@@ -626,6 +637,8 @@ namespace AccesoTools
         public int Insert(int ID, DateTime Fecha, int TipoChecada, int Verificacion, int WorkCode, int Estacion, string Serial, string Modelo, string IP, int ID_Programa, int ID_ProgramaDia, int ID_Proceso)
         {
             int NumChecada = maxNumChecada();
+            if (NumChecada == 0)
+                return -1;
             string query = "Insert Into Checadas (NumChecada, ID, Fecha, TipoChecada, Verificacion, WorkCode, Serial, Modelo, IP, Estacion, ID_Programa, ID_ProgramaDia, ID_Proceso) Values "
                          + " (@NumChecada, @ID, @Fecha, @TipoChecada, @Verificacion, @WorkCode, @Serial, @Modelo, @IP, @Estacion, @ID_Programa, @ID_ProgramaDia, @ID_Proceso) ";
             try

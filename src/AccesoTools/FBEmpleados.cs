@@ -281,7 +281,7 @@ namespace AccesoTools
             if (img != null)
             {
                 MemoryStream ms = new MemoryStream();
-                new Bitmap(img).Save(ms, ImageFormat.Jpeg);
+                using (Bitmap copia = new Bitmap(img)) copia.Save(ms, ImageFormat.Jpeg);
                 foto = ms.ToArray();
             }
             return Ejecuta("Update UsuariosTerminal Set Foto" + n + " = @Foto" + (activa ? ", FotoActiva = " + n : "") + " Where ID = @ID",

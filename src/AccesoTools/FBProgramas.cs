@@ -36,7 +36,7 @@ namespace AccesoTools
         public FBProgramas()
         {
             DTProgramas = dtProgramas;
-            DTProgramasSeleccionar = dtProgramas;
+            DTProgramasSeleccionar = dtProgramasSeleccionar;
             DTProgramaTerminalSeleccionar = dtProgramaTerminalSeleccionar;
             DTInformes = dtInformes;
             _conectado = false;
@@ -85,6 +85,7 @@ namespace AccesoTools
                 conn = new FbConnection(connectionstring.ToString());
                 conn.Open();
                 conn.Close();
+                _conectado = true;
                 return true;
             }
             catch (FirebirdSql.Data.FirebirdClient.FbException ex)
@@ -777,6 +778,8 @@ namespace AccesoTools
         public Int32 InsertProgramaDia(Int32 ID_Programa, TipoProceso TipoProceso, DateTime Fecha)
         {
             Int32 ID_ProgramaDia = maxID_ProgramaDia();
+            if (ID_ProgramaDia == 0)
+                return 0;
             string sql = "Insert Into ProgramaDia (ID_ProgramaDia, ID_Programa, TipoProceso, Status, Fecha) Values "
                 + " (@ID_ProgramaDia, @ID_Programa, @TipoProceso, 0, @Fecha) ";
             try
@@ -801,6 +804,10 @@ namespace AccesoTools
             catch (FbException ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(LookAndFeel, "Error: " + ex.ToString(), "Acceso");
+            }
+            finally
+            {
+                conn.Close();
             }
             return 0;
         }
@@ -887,6 +894,7 @@ namespace AccesoTools
             }
             catch (FbException ex)
             {
+                dtProgramaDia = new DataTable();
                 DevExpress.XtraEditors.XtraMessageBox.Show(LookAndFeel, "Error: " + ex + System.Environment.NewLine + sql, "Acceso");
             }
             finally

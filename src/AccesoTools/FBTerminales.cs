@@ -69,6 +69,7 @@ namespace AccesoTools
                 conn = new FbConnection(strConn);
                 conn.Open();
                 conn.Close();
+                _conectado = true;
                 return true;
             }
             catch (FbException ex)
@@ -330,9 +331,9 @@ namespace AccesoTools
                         File.Delete(dirPath + @"\tmp.jpg");
                     }
                     string MyPhotoTMP = dirPath + @"\tmp.jpg";
-                    FileStream fS = new FileStream(MyPhotoTMP, System.IO.FileMode.Create);
-                    fImaFinal.Save(fS, System.Drawing.Imaging.ImageFormat.Jpeg);
-                    fS.Close();
+                    using (FileStream fS = new FileStream(MyPhotoTMP, System.IO.FileMode.Create))
+                    using (fImaFinal)
+                        fImaFinal.Save(fS, System.Drawing.Imaging.ImageFormat.Jpeg);
                     byte[] MyData = null;
                     MyData = Tools.ReadFile(MyPhotoTMP);
                     cmd.Parameters["@Foto"].Value = MyData;

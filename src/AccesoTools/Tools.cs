@@ -86,7 +86,7 @@ namespace AccesoTools
         public static void Exporta(GridView vista, TipoArchivo tipo, string nombre)
         {
             string ext = tipo == TipoArchivo.TXT ? "txt" : tipo.ToString().ToLower();
-            SaveFileDialog dlg = new SaveFileDialog();
+            using SaveFileDialog dlg = new SaveFileDialog();
             dlg.FileName = nombre + "." + ext;
             dlg.DefaultExt = ext;
             dlg.Filter = "Archivo " + tipo + " (*." + ext + ")|*." + ext;
